@@ -145,6 +145,19 @@ namespace Tech_Helper
             } 
         }
 
+        /// <summary>
+        /// Removes the selected flag; with none selected nothing happens. The OK button is then
+        /// re-evaluated, so taking out the last flag turns it off.
+        /// </summary>
+        private void label1_Click(object sender, System.EventArgs e)
+        {
+            if (flagsLst.SelectedIndex != -1)
+            {
+                flagsLst.Items.RemoveAt(flagsLst.SelectedIndex);
+                flagsLst_SelectedIndexChanged(sender, e);
+            }
+        }
+
         private void checkBox4_CheckedChanged(object sender, System.EventArgs e)
         {
             if (researchChk.Checked == true)
@@ -651,6 +664,7 @@ namespace Tech_Helper
             this.label1.Text = "-";
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.toolTip1.SetToolTip(this.label1, "Delete Flag");
+            this.label1.Click += new System.EventHandler(this.label1_Click);
             // 
             // label2
             // 

@@ -215,5 +215,25 @@ namespace Tech_Helper.Tests
 				Assert.True(form.Controls["button1"].Enabled);
 			}
 		}
+
+		[Fact]
+		public void MinusDeletesTheSelectedFlagAndTheLastTurnsOkOff()
+		{
+			using (newtech form = Open(false))
+			{
+				form.technameTxt.Text = "Tech";
+				form.dbidTxt.Text = "7";
+				form.flagsLst.Items.Add("Naval");
+				form.flagsLst.Items.Add("Land");
+				form.flagsLst.SelectedIndex = 0;
+				Raise(form.Controls["label1"], "OnClick", EventArgs.Empty);
+				Assert.Equal("Land", Assert.Single(form.flagsLst.Items));
+				Assert.True(form.Controls["button1"].Enabled);
+				form.flagsLst.SelectedIndex = 0;
+				Raise(form.Controls["label1"], "OnClick", EventArgs.Empty);
+				Assert.Empty(form.flagsLst.Items);
+				Assert.False(form.Controls["button1"].Enabled);
+			}
+		}
 	}
 }
