@@ -187,6 +187,7 @@ namespace Tech_Helper
                 // any one such line keeps OK disabled.
                 if (dnameidTxt.Enabled == true && dnameidTxt.Text.Trim().Length == 0 || 
                     rpointsTxt.Enabled == true && rpointsTxt.Text.Trim().Length == 0 || 
+                    costrtypeTxt.Enabled == true && costrtypeTxt.Text.Trim().Length == 0 ||
                     rolloverTxt.Enabled == true && rolloverTxt.Text.Trim().Length == 0 ||
                     iconTxt.Enabled == true && iconTxt.Text.Trim().Length == 0)
                 {
@@ -209,6 +210,7 @@ namespace Tech_Helper
             {
                 if (dnameidTxt.Enabled == true && dnameidTxt.Text.Trim().Length == 0 ||
                     rpointsTxt.Enabled == true && rpointsTxt.Text.Trim().Length == 0 ||
+                    costrtypeTxt.Enabled == true && costrtypeTxt.Text.Trim().Length == 0 ||
                     rolloverTxt.Enabled == true && rolloverTxt.Text.Trim().Length == 0 ||
                     iconTxt.Enabled == true && iconTxt.Text.Trim().Length == 0)
                 {
@@ -231,6 +233,7 @@ namespace Tech_Helper
             {
                 if (dnameidTxt.Enabled == true && dnameidTxt.Text.Trim().Length == 0 ||
                     rpointsTxt.Enabled == true && rpointsTxt.Text.Trim().Length == 0 ||
+                    costrtypeTxt.Enabled == true && costrtypeTxt.Text.Trim().Length == 0 ||
                     rolloverTxt.Enabled == true && rolloverTxt.Text.Trim().Length == 0 ||
                     iconTxt.Enabled == true && iconTxt.Text.Trim().Length == 0)
                 {
@@ -253,6 +256,7 @@ namespace Tech_Helper
             {
                 if (dnameidTxt.Enabled == true && dnameidTxt.Text.Trim().Length == 0 ||
                     rpointsTxt.Enabled == true && rpointsTxt.Text.Trim().Length == 0 ||
+                    costrtypeTxt.Enabled == true && costrtypeTxt.Text.Trim().Length == 0 ||
                     rolloverTxt.Enabled == true && rolloverTxt.Text.Trim().Length == 0 ||
                     iconTxt.Enabled == true && iconTxt.Text.Trim().Length == 0)
                 {
@@ -285,6 +289,7 @@ namespace Tech_Helper
             {
                 if (dnameidTxt.Enabled == true && dnameidTxt.Text.Trim().Length == 0 ||
                     rpointsTxt.Enabled == true && rpointsTxt.Text.Trim().Length == 0 ||
+                    costrtypeTxt.Enabled == true && costrtypeTxt.Text.Trim().Length == 0 ||
                     rolloverTxt.Enabled == true && rolloverTxt.Text.Trim().Length == 0 ||
                     iconTxt.Enabled == true && iconTxt.Text.Trim().Length == 0)
                 {
@@ -315,6 +320,7 @@ namespace Tech_Helper
             {
                 if (dnameidTxt.Enabled == true && dnameidTxt.Text.Trim().Length == 0 ||
                     rpointsTxt.Enabled == true && rpointsTxt.Text.Trim().Length == 0 ||
+                    costrtypeTxt.Enabled == true && costrtypeTxt.Text.Trim().Length == 0 ||
                     rolloverTxt.Enabled == true && rolloverTxt.Text.Trim().Length == 0 ||
                     iconTxt.Enabled == true && iconTxt.Text.Trim().Length == 0)
                 {
@@ -337,6 +343,7 @@ namespace Tech_Helper
             {
                 if (dnameidTxt.Enabled == true && dnameidTxt.Text.Trim().Length == 0 ||
                     rpointsTxt.Enabled == true && rpointsTxt.Text.Trim().Length == 0 ||
+                    costrtypeTxt.Enabled == true && costrtypeTxt.Text.Trim().Length == 0 ||
                     rolloverTxt.Enabled == true && rolloverTxt.Text.Trim().Length == 0 ||
                     iconTxt.Enabled == true && iconTxt.Text.Trim().Length == 0)
                 {
@@ -359,6 +366,7 @@ namespace Tech_Helper
             {
                 if (dnameidTxt.Enabled == true && dnameidTxt.Text.Trim().Length == 0 ||
                     rpointsTxt.Enabled == true && rpointsTxt.Text.Trim().Length == 0 ||
+                    costrtypeTxt.Enabled == true && costrtypeTxt.Text.Trim().Length == 0 ||
                     rolloverTxt.Enabled == true && rolloverTxt.Text.Trim().Length == 0 ||
                     iconTxt.Enabled == true && iconTxt.Text.Trim().Length == 0)
                 {

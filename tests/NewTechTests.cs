@@ -151,6 +151,9 @@ namespace Tech_Helper.Tests
 				Assert.False(ok.Enabled);
 				form.rpointsTxt.Text = "1.5";
 				Assert.True(ok.Enabled);
+				form.costChk.Checked = true;
+				form.costrtypeTxt.Text = "";
+				Assert.False(ok.Enabled);
 			}
 		}
 
