@@ -53,7 +53,7 @@ namespace Tech_Helper
         /// reads. Toggling raises no TextChanged, so the OK button is not re-evaluated until the
         /// next edit.
         /// </summary>
-        private void checkBox1_CheckedChanged(object sender, System.EventArgs e)
+        private void displayChk_CheckedChanged(object sender, System.EventArgs e)
         {
             if (displayChk.Checked == true)
             {
@@ -65,7 +65,7 @@ namespace Tech_Helper
             }
         }
 
-        private void checkBox2_CheckedChanged(object sender, System.EventArgs e)
+        private void costChk_CheckedChanged(object sender, System.EventArgs e)
         {
             if (costChk.Checked == true)
             {
@@ -77,7 +77,7 @@ namespace Tech_Helper
             }
         }
 
-        private void checkBox3_CheckedChanged(object sender, System.EventArgs e)
+        private void rolloverChk_CheckedChanged(object sender, System.EventArgs e)
         {
             if (rolloverChk.Checked == true)
             {
@@ -89,7 +89,7 @@ namespace Tech_Helper
             }
         }
 
-        private void checkBox5_CheckedChanged(object sender, System.EventArgs e)
+        private void iconChk_CheckedChanged(object sender, System.EventArgs e)
         {
             if (iconChk.Checked == true)
             {
@@ -158,7 +158,7 @@ namespace Tech_Helper
             }
         }
 
-        private void checkBox4_CheckedChanged(object sender, System.EventArgs e)
+        private void researchChk_CheckedChanged(object sender, System.EventArgs e)
         {
             if (researchChk.Checked == true)
             {
@@ -614,7 +614,7 @@ namespace Tech_Helper
             this.displayChk.Size = new System.Drawing.Size(15, 14);
             this.displayChk.TabIndex = 2;
             this.displayChk.UseVisualStyleBackColor = true;
-            this.displayChk.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.displayChk.CheckedChanged += new System.EventHandler(this.displayChk_CheckedChanged);
             // 
             // dbidTxt
             // 
@@ -753,7 +753,7 @@ namespace Tech_Helper
             this.costChk.Size = new System.Drawing.Size(15, 14);
             this.costChk.TabIndex = 6;
             this.costChk.UseVisualStyleBackColor = true;
-            this.costChk.CheckedChanged += new System.EventHandler(this.checkBox2_CheckedChanged);
+            this.costChk.CheckedChanged += new System.EventHandler(this.costChk_CheckedChanged);
             // 
             // rolloverChk
             // 
@@ -764,7 +764,7 @@ namespace Tech_Helper
             this.rolloverChk.Size = new System.Drawing.Size(15, 14);
             this.rolloverChk.TabIndex = 8;
             this.rolloverChk.UseVisualStyleBackColor = true;
-            this.rolloverChk.CheckedChanged += new System.EventHandler(this.checkBox3_CheckedChanged);
+            this.rolloverChk.CheckedChanged += new System.EventHandler(this.rolloverChk_CheckedChanged);
             // 
             // iconChk
             // 
@@ -775,7 +775,7 @@ namespace Tech_Helper
             this.iconChk.Size = new System.Drawing.Size(15, 14);
             this.iconChk.TabIndex = 10;
             this.iconChk.UseVisualStyleBackColor = true;
-            this.iconChk.CheckedChanged += new System.EventHandler(this.checkBox5_CheckedChanged);
+            this.iconChk.CheckedChanged += new System.EventHandler(this.iconChk_CheckedChanged);
             // 
             // button1
             // 
@@ -807,7 +807,7 @@ namespace Tech_Helper
             this.researchChk.Size = new System.Drawing.Size(15, 14);
             this.researchChk.TabIndex = 4;
             this.researchChk.UseVisualStyleBackColor = true;
-            this.researchChk.CheckedChanged += new System.EventHandler(this.checkBox4_CheckedChanged);
+            this.researchChk.CheckedChanged += new System.EventHandler(this.researchChk_CheckedChanged);
             // 
             // label3
             // 
