@@ -32,10 +32,10 @@ namespace Tech_Helper
         public System.Windows.Forms.CheckBox researchChk;
         public System.Windows.Forms.Label label3;
         /// <summary>
-        /// True while rpointsTxt contains a '.'; dotchk1 does the same for costrtypeTxt.
+        /// True while rpointsTxt contains a '.'; costrtypeHasDot does the same for costrtypeTxt.
         /// </summary>
-        private bool dotchk = false;
-        private bool dotchk1 = false;
+        private bool rpointsHasDot = false;
+        private bool costrtypeHasDot = false;
         /// <summary>
         /// Set by the caller to open the form in edit mode; newtech_Load resets it.
         /// </summary>
@@ -271,11 +271,11 @@ namespace Tech_Helper
             // the key handler cannot see the character it is about to add.
             if (rpointsTxt.Text.Contains("."))
             {
-                dotchk = true;
+                rpointsHasDot = true;
             }
             else
             {
-                dotchk = false;
+                rpointsHasDot = false;
             }
         }
 
@@ -302,11 +302,11 @@ namespace Tech_Helper
             }
             if (costrtypeTxt.Text.Contains("."))
             {
-                dotchk1 = true;
+                costrtypeHasDot = true;
             }
             else
             {
-                dotchk1 = false;
+                costrtypeHasDot = false;
             }
         }
 
@@ -469,7 +469,7 @@ namespace Tech_Helper
         }
 
         /// <summary>
-        /// Like the digit-only filter but lets one '.' through. dotchk is refreshed in
+        /// Like the digit-only filter but lets one '.' through. rpointsHasDot is refreshed in
         /// rpointsTxt_TextChanged after every change, so deleting the dot allows a new one.
         /// </summary>
         private void rpointsTxt_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
@@ -478,7 +478,7 @@ namespace Tech_Helper
             {
                 if (e.KeyChar == Convert.ToChar("."))
                 {
-                    if (dotchk)
+                    if (rpointsHasDot)
                         e.Handled = true;
                 }
                 else
@@ -519,10 +519,10 @@ namespace Tech_Helper
                 {
                     if (e.KeyChar == Convert.ToChar("."))
                     {
-                        // dotchk1 mirrors whether the box already holds a '.', set by
+                        // costrtypeHasDot mirrors whether the box already holds a '.', set by
                         // costrtypeTxt_TextChanged; a second '.' is rejected, so "Gold-12.5" can
                         // be typed but "Gold-1.2.5" cannot.
-                        if (dotchk1)
+                        if (costrtypeHasDot)
                             e.Handled = true;
                     }
                     else
