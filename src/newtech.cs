@@ -133,10 +133,10 @@ namespace Tech_Helper
         {
             // InputBox returns an empty string on Cancel as well as on empty input, so both add
             // nothing.
-            string X = Microsoft.VisualBasic.Interaction.InputBox("Enter Flag Name", "Add New Flag", "", 8, 8);
-            if (X != "")
+            string flagName = Microsoft.VisualBasic.Interaction.InputBox("Enter Flag Name", "Add New Flag", "", 8, 8);
+            if (flagName != "")
             {
-                flagsLst.Items.Add(X);
+                flagsLst.Items.Add(flagName);
                 // Resetting to -1 and then to 0 forces SelectedIndexChanged to fire even when
                 // index 0 was already selected, and that handler re-evaluates the OK button now
                 // that the flag count has changed.
