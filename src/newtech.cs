@@ -476,7 +476,7 @@ namespace Tech_Helper
         {
             if (e.KeyChar != Convert.ToChar(8))
             {
-                if (e.KeyChar == Convert.ToChar("."))
+                if (e.KeyChar == '.')
                 {
                     if (rpointsHasDot)
                         e.Handled = true;
@@ -517,7 +517,7 @@ namespace Tech_Helper
                 // on what is already in the box.
                 if (costrtypeTxt.Text.Contains("-"))
                 {
-                    if (e.KeyChar == Convert.ToChar("."))
+                    if (e.KeyChar == '.')
                     {
                         // costrtypeHasDot mirrors whether the box already holds a '.', set by
                         // costrtypeTxt_TextChanged; a second '.' is rejected, so "Gold-12.5" can
@@ -535,7 +535,7 @@ namespace Tech_Helper
                 }
                 else
                 {
-                    if (e.KeyChar == Convert.ToChar("s") || e.KeyChar == Convert.ToChar("S"))
+                    if (e.KeyChar == 's' || e.KeyChar == 'S')
                     {
                         // Setting Text moves the caret to the start, so SelectionStart is put back
                         // at the end of the word, e.g. 5 for "Ships", so the next key such as '-'
@@ -544,19 +544,19 @@ namespace Tech_Helper
                         costrtypeTxt.SelectionStart = "Ships".Length;
                         e.Handled = true;
                     }
-                    else if (e.KeyChar == Convert.ToChar("g") || e.KeyChar == Convert.ToChar("G"))
+                    else if (e.KeyChar == 'g' || e.KeyChar == 'G')
                     {
                         costrtypeTxt.Text = "Gold";
                         costrtypeTxt.SelectionStart = "Gold".Length;
                         e.Handled = true;
                     }
-                    else if (e.KeyChar == Convert.ToChar("f") || e.KeyChar == Convert.ToChar("F"))
+                    else if (e.KeyChar == 'f' || e.KeyChar == 'F')
                     {
                         costrtypeTxt.Text = "Food";
                         costrtypeTxt.SelectionStart = "Food".Length;
                         e.Handled = true;
                     }
-                    else if (e.KeyChar == Convert.ToChar("w") || e.KeyChar == Convert.ToChar("W"))
+                    else if (e.KeyChar == 'w' || e.KeyChar == 'W')
                     {
                         costrtypeTxt.Text = "Wood";
                         costrtypeTxt.SelectionStart = "Wood".Length;
